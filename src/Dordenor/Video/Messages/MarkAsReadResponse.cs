@@ -1,0 +1,11 @@
+using Dordenor.Common;
+
+namespace Dordenor.Video.Messages
+{
+    /// <summary>
+    /// MarkAsRead message result
+    /// </summary>
+    public class MarkAsReadResponse : ServiceResponse
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Dordenor.Video.Contracts.Messages
+{
+    /// <summary>
+    /// Declares no members of its own; the outcome is carried only by ServiceResponse.
+    /// </summary>
+    public class FinalizeTokenResponse : Common.ServiceResponse
+    {
+    }
+}

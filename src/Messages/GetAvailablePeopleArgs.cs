@@ -1,0 +1,10 @@
+namespace Dordenor.Video.Contracts.Messages
+{
+    /// <summary>
+    /// Inherits every GetMoviesArgs filter; RolesCodenames narrows by role.
+    /// </summary>
+    public class GetAvailablePeopleArgs : GetMoviesArgs
+    {
+        public string[] RolesCodenames { get; set; }
+    }
+}

@@ -1,0 +1,10 @@
+namespace Dordenor.Video.Contracts.Messages
+{
+    /// <summary>
+    /// CategoryTypeResult is null unless the service sets it.
+    /// </summary>
+    public class GetCategoryTypeByIdResponse : Common.ServiceResponse
+    {
+        public CategoryTypeResult CategoryTypeResult { get; set; }
+    }
+}

@@ -1,0 +1,10 @@
+namespace Dordenor.Video.Contracts.Messages
+{
+    /// <summary>
+    /// PaymentMethodResult is null unless the service sets it.
+    /// </summary>
+    public class GetPaymentMethodByCodenameResponse : Common.ServiceResponse
+    {
+        public PaymentMethodResult PaymentMethodResult { get; set; }
+    }
+}

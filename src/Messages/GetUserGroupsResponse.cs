@@ -1,0 +1,14 @@
+using System.Collections.Generic;
+using Dordenor.Common;
+using Dordenor.ContentAccessProvider.Contracts.Legacy;
+
+namespace Dordenor.Video.Contracts.Messages
+{
+    /// <summary>
+    /// Groups the user belongs to.
+    /// </summary>
+    public class GetUserGroupsResponse : ServiceResponse
+    {
+        public List<GroupResult> Groups { get; set; }
+    }
+}

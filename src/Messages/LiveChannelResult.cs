@@ -1,0 +1,9 @@
+namespace Dordenor.Video.Contracts.Messages
+{
+    /// <summary>
+    /// Class for returning medias
+    /// </summary>
+    public class LiveChannelResult : MediaContentResult
+    {
+    }
+}
