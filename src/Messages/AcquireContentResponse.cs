@@ -1,6 +1,5 @@
 using System.Linq;
 using Dordenor.Common;
-using Dordenor.Common.Attributes;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 

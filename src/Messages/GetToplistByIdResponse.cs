@@ -1,5 +1,4 @@
 using Dordenor.Common;
-using Dordenor.ContentAccessProvider.Contracts.Legacy;
 
 namespace Dordenor.Video.Contracts.Messages
 {

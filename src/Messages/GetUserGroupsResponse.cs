@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using Dordenor.Common;
-using Dordenor.ContentAccessProvider.Contracts.Legacy;
 
 namespace Dordenor.Video.Contracts.Messages
 {

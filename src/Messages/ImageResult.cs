@@ -1,5 +1,4 @@
 using System;
-using Dordenor.ContentAccessProvider.Contracts.Legacy;
 
 namespace Dordenor.Video.Contracts.Messages
 {

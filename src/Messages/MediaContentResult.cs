@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using Dordenor.ContentAccessProvider.Contracts.Legacy;
 using Newtonsoft.Json;
 
 namespace Dordenor.Video.Contracts.Messages

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
-using Dordenor.ContentAccessProvider.Contracts.Legacy;
 
 namespace Dordenor.Video.Contracts.Messages
 {

@@ -1,0 +1,9 @@
+namespace Dordenor.Authentication.Contracts.Messages
+{
+    /// <summary>
+    /// Type of an authentication method.
+    /// </summary>
+    public enum AuthenticationMethodType
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Dordenor.Authentication.Contracts.Messages
+{
+    /// <summary>
+    /// User data given by an authentication method.
+    /// </summary>
+    public class UserData
+    {
+    }
+}

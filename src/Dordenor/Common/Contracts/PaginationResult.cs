@@ -1,0 +1,9 @@
+namespace Dordenor.Common.Contracts
+{
+    /// <summary>
+    /// Paging of a list result.
+    /// </summary>
+    public class PaginationResult
+    {
+    }
+}

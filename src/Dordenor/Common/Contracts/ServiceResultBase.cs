@@ -1,0 +1,9 @@
+namespace Dordenor.Common.Contracts
+{
+    /// <summary>
+    /// Base of the service results.
+    /// </summary>
+    public class ServiceResultBase : ServiceResponse
+    {
+    }
+}

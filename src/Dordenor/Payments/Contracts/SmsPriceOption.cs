@@ -1,0 +1,9 @@
+namespace Dordenor.Payments.Contracts
+{
+    /// <summary>
+    /// Price option of a payment by SMS.
+    /// </summary>
+    public class SmsPriceOption
+    {
+    }
+}
