@@ -40,8 +40,7 @@ namespace Dordenor.Video.Contracts.Management
         public int AudioBitrate { get; set; }
 
         /// <summary>
-        /// Serialized by name in JSON, while the data contract serializer only writes members
-        /// marked EnumMember.
+        /// Serialized by name in JSON.
         /// </summary>
         [JsonConverter(typeof(StringEnumConverter))]
         [DataMember]

@@ -2,9 +2,6 @@ using System.Runtime.Serialization;
 
 namespace Dordenor.Video.Contracts.Messages
 {
-    /// <summary>
-    /// Only members marked EnumMember are written by the data contract serializer.
-    /// </summary>
     [DataContract]
     public enum ProtectionType
     {
@@ -14,6 +11,7 @@ namespace Dordenor.Video.Contracts.Messages
         [EnumMember]
         PlayReady = 1,
 
+        [EnumMember]
         AES = 2,
 
         [EnumMember]

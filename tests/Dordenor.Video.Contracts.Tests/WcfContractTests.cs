@@ -1,5 +1,7 @@
+using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Runtime.Serialization;
 using System.ServiceModel.Description;
 using Dordenor.Video.Contracts.Management;
@@ -51,7 +53,7 @@ namespace Dordenor.Video.Contracts.Tests
                             Status = MediaFileStatus.Completed,
                             MediaFileFormats = new List<MediaFileFormatManagementModel>
                             {
-                                new MediaFileFormatManagementModel { Type = MediaFileFormatType.HLS, ProtectionType = ProtectionType.PlayReady, Url = "stream" }
+                                new MediaFileFormatManagementModel { Type = MediaFileFormatType.HLS, Url = "stream" }
                             }
                         }
                     }
@@ -67,11 +69,26 @@ namespace Dordenor.Video.Contracts.Tests
             Assert.Equal(ContentStateManagementModel.Published, movie.State);
             Assert.Equal("studio", movie.Distributor.Codename);
             Assert.Equal(MediaFileStatus.Completed, movie.MediaFiles[0].Status);
-            Assert.Equal(ProtectionType.PlayReady, movie.MediaFiles[0].MediaFileFormats[0].ProtectionType);
             Assert.Equal("stream", movie.MediaFiles[0].MediaFileFormats[0].Url);
             Assert.Equal(9016, readResponse.ErrorCode);
             Assert.Equal("no_such_movie", readResponse.ErrorCodename);
             Assert.Equal("gone", readResponse.Message);
+        }
+
+        [Fact]
+        public void MediaFileFormatsKeepEveryProtectionTypeAesIncluded()
+        {
+            var protections = (ProtectionType[])Enum.GetValues(typeof(ProtectionType));
+            var file = new MediaFileManagementModel { MediaFileFormats = new List<MediaFileFormatManagementModel>() };
+            foreach (var protection in protections)
+            {
+                file.MediaFileFormats.Add(new MediaFileFormatManagementModel { Type = MediaFileFormatType.HLS, ProtectionType = protection });
+            }
+            var args = new AddOrUpdateMovieArgs { Movie = new MovieManagementModel { State = ContentStateManagementModel.New, MediaFiles = new List<MediaFileManagementModel> { file } } };
+
+            var formats = RoundTrip(args).Movie.MediaFiles[0].MediaFileFormats;
+
+            Assert.Equal(protections, formats.Select(f => f.ProtectionType));
         }
 
         [Fact]
