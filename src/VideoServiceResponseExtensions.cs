@@ -143,8 +143,6 @@ namespace Dordenor.Video.Contracts
         public static T PasswordDoesNotMeetPolicy<T>(this ServiceError<T> @this, string message = null)
             where T : ServiceResponse
         {
-            // Returns 9509, the same number as IpIsNotValid, so only the codename distinguishes
-            // them.
             return ServiceError<T>.Create(@this, false, VideoServiceResponseExtensions.ErrorCodes.PasswordDoesNotMeetPolicy, "password_does_not_meet_policy", message);
         }
 
@@ -218,10 +216,7 @@ namespace Dordenor.Video.Contracts
             /// error code when using an invalid IP address
             /// </summary>
             public const int IpIsNotValid = 9509;
-            /// <summary>
-            /// Same value as IpIsNotValid.
-            /// </summary>
-            public const int PasswordDoesNotMeetPolicy = 9509;
+            public const int PasswordDoesNotMeetPolicy = 9513;
             /// <summary>
             /// new Login is already taken by another user
             /// </summary>

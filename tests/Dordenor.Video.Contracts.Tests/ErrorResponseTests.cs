@@ -22,6 +22,15 @@ namespace Dordenor.Video.Contracts.Tests
             Assert.Equal(7, failed.UserId);
         }
 
+        [Fact]
+        public void PasswordPolicyAndInvalidIpFailuresCarryDifferentCodes()
+        {
+            var password = new ServiceError<LocalLoginResult>(new LocalLoginResult()).PasswordDoesNotMeetPolicy();
+            var ip = new ServiceError<LocalLoginResult>(new LocalLoginResult()).IpIsNotValid();
+
+            Assert.NotEqual(ip.ErrorCode, password.ErrorCode);
+        }
+
         /// <summary>
         /// RateContentResult meets every helper's constraint, the rating ones included.
         /// </summary>
