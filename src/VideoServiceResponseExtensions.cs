@@ -37,13 +37,13 @@ namespace Dordenor.Video.Contracts
         public static T InvalidPlatform<T>(this ServiceError<T> @this, string message = null)
             where T : ServiceResponse
         {
-            return ServiceError<T>.Create(@this, false, 9015, "invalid_platform", message);
+            return ServiceError<T>.Create(@this, false, ErrorCodes.InvalidPlatform, "invalid_platform", message);
         }
 
         public static T NoSuchMovie<T>(this ServiceError<T> @this, string message = null)
             where T : ServiceResponse
         {
-            return ServiceError<T>.Create(@this, false, 9016, "no_such_movie", message);
+            return ServiceError<T>.Create(@this, false, ErrorCodes.NoSuchMovie, "no_such_movie", message);
         }
 
         public static T TokenIsNotValid<T>(this ServiceError<T> @this, string message = null)
@@ -66,17 +66,13 @@ namespace Dordenor.Video.Contracts
         public static T MediaContentIsBlackouted<T>(this ServiceError<T> @this, string message = null)
             where T : ServiceResponse
         {
-            // Returns 9506, the value of CodeExpectedAmountDifferentFromActual, which matches
-            // ErrorCodes.MediaContentIsBlackouted.
-            return ServiceError<T>.Create(@this, false, VideoServiceConstants.CodeExpectedAmountDifferentFromActual, "mediacontent_is_blackouted", message);
+            return ServiceError<T>.Create(@this, false, ErrorCodes.MediaContentIsBlackouted, "mediacontent_is_blackouted", message);
         }
 
         public static T TokenIsExpired<T>(this ServiceError<T> @this, string message = null)
             where T : ServiceResponse
         {
-            // Returns 9507, the value of CodePromoCodeIsInvalid, which matches
-            // ErrorCodes.TokenIsExpired.
-            return ServiceError<T>.Create(@this, false, VideoServiceConstants.CodePromoCodeIsInvalid, "token_is_expired", message);
+            return ServiceError<T>.Create(@this, false, ErrorCodes.TokenIsExpired, "token_is_expired", message);
         }
 
         /// <summary>
@@ -85,7 +81,7 @@ namespace Dordenor.Video.Contracts
         public static T TokenTypeMismatch<T>(this ServiceError<T> @this, string message = null)
             where T : ServiceResponse
         {
-            return ServiceError<T>.Create(@this, false, 9508, "token_type_mismatch", message);
+            return ServiceError<T>.Create(@this, false, ErrorCodes.TokenTypeMismatch, "token_type_mismatch", message);
         }
 
         /// <summary>
@@ -94,7 +90,7 @@ namespace Dordenor.Video.Contracts
         public static T IpIsNotValid<T>(this ServiceError<T> @this, string message = null)
             where T : ServiceResponse
         {
-            return ServiceError<T>.Create(@this, false, 9509, "ip_is_not_valid", message);
+            return ServiceError<T>.Create(@this, false, ErrorCodes.IpIsNotValid, "ip_is_not_valid", message);
         }
 
         /// <summary>
@@ -103,7 +99,7 @@ namespace Dordenor.Video.Contracts
         public static T ContentAlreadyRated<T>(this ServiceError<T> @this, string message = null)
             where T : RateContentResult
         {
-            return ServiceError<T>.Create(@this, false, VideoServiceResponseExtensions.ErrorCodes.ContentAlreadyRated, "content_already_rated", message);
+            return ServiceError<T>.Create(@this, false, ErrorCodes.ContentAlreadyRated, "content_already_rated", message);
         }
 
         /// <summary>
@@ -112,7 +108,7 @@ namespace Dordenor.Video.Contracts
         public static T ContentNotBeenRated<T>(this ServiceError<T> @this, string message = null)
             where T : ContentUserRatingResult
         {
-            return ServiceError<T>.Create(@this, false, VideoServiceResponseExtensions.ErrorCodes.ContentNotBeenRated, "content_not_been_rated", message);
+            return ServiceError<T>.Create(@this, false, ErrorCodes.ContentNotBeenRated, "content_not_been_rated", message);
         }
 
         /// <summary>
@@ -125,25 +121,25 @@ namespace Dordenor.Video.Contracts
         {
             // Returns 9101 from ErrorCodes, not VideoServiceConstants.CodeProductNotAvailable
             // (9500), while reusing the product_not_available codename.
-            return ServiceError<T>.Create(@this, false, VideoServiceResponseExtensions.ErrorCodes.ProductNotAvailable, VideoServiceConstants.ProductNotAvailableMsg, message);
+            return ServiceError<T>.Create(@this, false, ErrorCodes.ProductNotAvailable, VideoServiceConstants.ProductNotAvailableMsg, message);
         }
 
         public static T MediaContentNotEnabled<T>(this ServiceError<T> @this, string message = null)
             where T : ServiceResponse
         {
-            return ServiceError<T>.Create(@this, false, 9512, "media_content_not_enabled", message);
+            return ServiceError<T>.Create(@this, false, ErrorCodes.MediaContentNotEnabled, "media_content_not_enabled", message);
         }
 
         public static T IncorrectUserForPaymentOrder<T>(this ServiceError<T> @this, string message = null)
             where T : ServiceResponse
         {
-            return ServiceError<T>.Create(@this, false, VideoServiceResponseExtensions.ErrorCodes.IncorrectUserForPaymentOrder, "incorrect_user_for_payment_order", message);
+            return ServiceError<T>.Create(@this, false, ErrorCodes.IncorrectUserForPaymentOrder, "incorrect_user_for_payment_order", message);
         }
 
         public static T PasswordDoesNotMeetPolicy<T>(this ServiceError<T> @this, string message = null)
             where T : ServiceResponse
         {
-            return ServiceError<T>.Create(@this, false, VideoServiceResponseExtensions.ErrorCodes.PasswordDoesNotMeetPolicy, "password_does_not_meet_policy", message);
+            return ServiceError<T>.Create(@this, false, ErrorCodes.PasswordDoesNotMeetPolicy, "password_does_not_meet_policy", message);
         }
 
         /// <summary>
@@ -152,7 +148,7 @@ namespace Dordenor.Video.Contracts
         public static T InvalidLogin<T>(this ServiceError<T> @this, string message = null)
             where T : ServiceResponse
         {
-            return ServiceError<T>.Create(@this, false, VideoServiceResponseExtensions.ErrorCodes.InvalidLogin, "invalid_login", message);
+            return ServiceError<T>.Create(@this, false, ErrorCodes.InvalidLogin, "invalid_login", message);
         }
 
         /// <summary>
@@ -161,7 +157,7 @@ namespace Dordenor.Video.Contracts
         public static T LoginAlreadyUsed<T>(this ServiceError<T> @this, string message = null)
             where T : ServiceResponse
         {
-            return ServiceError<T>.Create(@this, false, VideoServiceResponseExtensions.ErrorCodes.LoginAlreadyUsed, "login_already_used", message);
+            return ServiceError<T>.Create(@this, false, ErrorCodes.LoginAlreadyUsed, "login_already_used", message);
         }
 
         /// <summary>
@@ -170,8 +166,8 @@ namespace Dordenor.Video.Contracts
         public static class ErrorCodes
         {
             /// <summary>
-            /// These values mirror the literals used by the helpers above, so a change here has to
-            /// be matched there.
+            /// The codes the helpers above return. A helper that reads VideoServiceConstants
+            /// returns the same value from there, so a change here has to be matched there.
             /// </summary>
             public const int UserIsNonActive = 9001;
 
