@@ -13,10 +13,10 @@ namespace Dordenor.Video.Contracts.Messages
         /// appear through enum ToString, so renaming enum members changes the keys. A null string
         /// is formatted as empty text.
         /// </summary>
-        public static string CacheKeyForCollectionId(int collctionId, CollectionFlags collectionFlags, string language, string serializedPostFilterArgs)
+        public static string CacheKeyForCollectionId(int collectionId, CollectionFlags collectionFlags, string language, string serializedPostFilterArgs)
         {
             return string.Format("CollectionService.GetCollectionsData.CollectionId.{0}.CollectionFlags.{1}.Language.{2}.PostFilter.{3}",
-                collctionId,
+                collectionId,
                 collectionFlags,
                 language,
                 serializedPostFilterArgs);

@@ -35,7 +35,7 @@ namespace Dordenor.Video.Contracts.Messages
 
         public static string CustomFieldCacheKeyForMovieId(int movieId, string language)
         {
-            return string.Format(string.Format("MovieService.GetCustomFieldForMovie.{0}.{1}", movieId, language));
+            return string.Format("MovieService.GetCustomFieldForMovie.{0}.{1}", movieId, language);
         }
 
         #endregion
